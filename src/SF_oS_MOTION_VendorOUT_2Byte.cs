@@ -20,7 +20,7 @@ public class SF_oS_MOTION_VendorOUT_2Byte
 	[__FieldAttribute(FieldType.Var, 0, 0, 0, false)]
 	public Int32 FirstCall;
 	[__FieldAttribute(FieldType.FunctionBlock, 500, 196, 0, false)]
-	public SF_oS_PROFILE_OUT_2Byte SF_oS_PROFILE_OUT_2Byte_2;
+	public SF_oS_PROFILE_OUT_2Byte SF_oS_PROFILE_OUT_2Byte_2 = new SF_oS_PROFILE_OUT_2Byte();
 	[__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
 	public static Boolean __CONST_BOOL_0;
 	[__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
@@ -28,11 +28,11 @@ public class SF_oS_MOTION_VendorOUT_2Byte
 	[__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
 	public static Byte __CONST_SAFEBYTE_0;
 	[__FieldAttribute(FieldType.Constant, 1, 0, 0, false)]
-	public static Byte __CONST_SAFEBYTE_1;
+	public static Byte __CONST_SAFEBYTE_1 = 1;
 	[__FieldAttribute(FieldType.Constant, 20, 0, 0, false)]
-	public static Byte __CONST_SAFEBYTE_20;
+	public static Byte __CONST_SAFEBYTE_20 = 20;
 	[__FieldAttribute(FieldType.Constant, -1, 0, 0, false)]
-	public static Int16 __CONST_SAFEINT_MINUS_1;
+	public static Int16 __CONST_SAFEINT_MINUS_1 = -1;
 	[__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
 	public static Int16 __CONST_SAFEINT_0;
 	[__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
