@@ -10,7 +10,7 @@ namespace AsInternal
 
 	public class __FieldAttribute : Attribute
 	{
-		public __FieldAttribute(FieldType type, int value, int offset, int size, bool retain)
+		public __FieldAttribute(FieldType type, Int32 value, Int32 offset, Int32 size, Boolean retain)
 		{
 		}
 	}
