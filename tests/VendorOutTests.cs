@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 // One class, so the tests that share the output image run one after another.
@@ -5,7 +6,7 @@ public class VendorOutTests
 {
 	private readonly SF_oS_MOTION_VendorOUT_2Byte block = new SF_oS_MOTION_VendorOUT_2Byte();
 
-	private string Outputs()
+	private String Outputs()
 	{
 		return $"{this.block.Ready} {this.block.Error} {this.block.DiagCode:X4}";
 	}
